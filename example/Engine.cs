@@ -321,7 +321,7 @@ namespace Example
         public string Show()
         {
             StringWriter screen = new StringWriter(CultureInfo.InvariantCulture);
-            screen.WriteLine("scene " + Scene);
+            screen.WriteLine("screen " + Scene);
             foreach (KeyValuePair<string, Component> field in Fields<Component>())
             {
                 switch (field.Value)

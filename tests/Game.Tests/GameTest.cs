@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Example;
 using UnityEngine;
 using Xunit;
@@ -26,6 +27,10 @@ namespace Game.Tests
         /// <summary>A new run of the start on the same PlayerPrefs file, loaded at the given scene.</summary>
         protected void NewRun(string scene = null)
         {
+            foreach (FieldInfo field in typeof(GlobalX).GetFields(BindingFlags.Static | BindingFlags.Public))
+            {
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            }
             typeof(GlobalX).TypeInitializer.Invoke(null, null);
             QualitySettings.SetQualityLevel(0);
             engine = new Engine(prefs, console);
