@@ -237,8 +237,14 @@ namespace Example
             for (int i = 0; i < frames && !Quit; i++) Frame();
         }
 
-        /// <summary>Runs one typed command; each runs at least one frame.</summary>
+        /// <summary>Runs one typed command; each runs at least one frame, and a scene it loads gets its first frame too.</summary>
         public void Run(string line)
+        {
+            Command(line);
+            while (started.Count == 0 && Scene != null && Scenes.ContainsKey(Scene) && !Quit) Frame();
+        }
+
+        void Command(string line)
         {
             string[] words = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) return;
@@ -333,7 +339,7 @@ namespace Example
                         screen.WriteLine("text " + field.Key + ": " + text.text);
                         break;
                     case Image image when image.sprite != null || image.color.a == 0f:
-                        screen.WriteLine("image " + field.Key + ": " + (image.sprite != null ? image.sprite.name : "") + (image.color.a == 0f ? " hidden" : ""));
+                        screen.WriteLine("image " + field.Key + ": " + (image.sprite != null ? image.sprite.name + " " : "") + (image.color.a == 0f ? "hidden" : "shown"));
                         break;
                     case Button button when !button.interactable || !button.enabled:
                         screen.WriteLine("button " + field.Key + ": " + (button.enabled ? "not interactable" : "disabled"));

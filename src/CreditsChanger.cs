@@ -80,7 +80,9 @@ public class CreditsChanger : MonoBehaviour {
 		Show03.enabled = false;
 		Show04.enabled = false;
 		Show05.enabled = false;
+		Show06.enabled = false;
 		Loading.enabled = true;
+		IsExiting = true;
 
 		SceneManager.LoadScene ("CenterStar");
 	}

@@ -40,7 +40,6 @@ namespace Game.Tests
             Assert.Equal(1, PlayerPrefs.GetInt("IsFirstRun"));
             Assert.Equal(1f, PlayerPrefs.GetFloat("FXVolume"));
 
-            engine.Run("WaterWoodsButton");
             GlobalX.MyGoldStars = 12;
             GlobalX.MySilverStars = 3;
             GlobalX.MyBronzeStars = 4;
@@ -50,6 +49,7 @@ namespace Game.Tests
             GlobalX.AreaUnlocked03 = true;
             GlobalX.SRPuppyselectedWW = 4;
             GlobalX.MusicPlayNumber = 6;
+            engine.Run("WaterWoodsButton");
             foreach (string click in new[] { "OptionsButton", "AiB04", "QuestionsB03", "Plus0x20", "Minus0x100", "TimesB02", "DivideB04", "slide SoundMusic 0.5", "slide SoundFX 0.75", "OptionsB04" })
             {
                 engine.Run(click);
