@@ -189,6 +189,12 @@ namespace Example
         /// <summary>One frame: Start for scripts that have not started, Update for enabled ones, then a pending scene change.</summary>
         public void Frame()
         {
+            Frame(null);
+        }
+
+        /// <summary>A frame in which a click or slider move comes after the scripts' Updates, as from the engine's event system.</summary>
+        void Frame(Action uiEvent)
+        {
             MonoBehaviour[] scripts = Scripts.ToArray();
             foreach (MonoBehaviour script in scripts)
             {
@@ -198,6 +204,7 @@ namespace Example
             {
                 if (script.enabled) Call(script, "Update");
             }
+            if (uiEvent != null) uiEvent();
             Input.KeysDown.Clear();
             if (SceneManager.PendingScene != null)
             {
@@ -261,18 +268,23 @@ namespace Example
                     Frame();
                     return;
                 case "slide":
-                    Slide(argument, words.Length > 2 ? words[2] : null);
-                    Frame();
+                    Deliver(() => Slide(argument, words.Length > 2 ? words[2] : null));
                     return;
                 case "show":
                     Frame();
                     output.Write(Show());
                     return;
                 default:
-                    Click(words[0], argument);
-                    Frame();
+                    Deliver(() => Click(words[0], argument));
                     return;
             }
+        }
+
+        /// <summary>Delivers a click or slider move, then runs the frame that shows its effect.</summary>
+        void Deliver(Action uiEvent)
+        {
+            Frame(uiEvent);
+            if (!Quit && started.Count > 0) Frame();
         }
 
         void Slide(string field, string value)

@@ -232,9 +232,10 @@ public class MainMenu00 : MonoBehaviour
 
 
             GlobalX.IsInStore = false;
-            // Shows the puppy that was already selected. SetPuppy runs once
+            // Shows the puppy that was already selected and browses on from it. SetPuppy runs once
             // GlobalX.PuppyInfoUpdated is raised.
             GlobalX.PuppyInfoNumber = GlobalX.SRPuppyselectedWW;
+            ThisSelectedPuppy = GlobalX.SRPuppyselectedWW;
 
             // Starts the browse position at the track that is already playing and asks for its
             // name.
@@ -1517,6 +1518,7 @@ public class MainMenu00 : MonoBehaviour
 		CanOptions01.enabled = false;
 		CanOptions02.enabled = false;
 		CanOptions03.enabled = false;
+		CanOptions04.enabled = false;
 
 	}
     public void StarCentralButton()

@@ -124,7 +124,6 @@ namespace Game.Tests
                 Assert.Single(pages, p => p.enabled);
             }
             RunUntil(() => credits.Show06.enabled, 25.1f);
-            credits.TimetoShow = 0f;
             engine.Run("ExitButton");
             Assert.Equal("CenterStar", engine.Scene);
             Assert.DoesNotContain(pages, p => p.enabled);
