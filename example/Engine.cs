@@ -347,7 +347,7 @@ namespace Example
                     case Canvas canvas when canvas.enabled:
                         screen.WriteLine("canvas " + field.Key);
                         break;
-                    case Text text when text.text != "":
+                    case Text text when !string.IsNullOrEmpty(text.text):
                         screen.WriteLine("text " + field.Key + ": " + text.text);
                         break;
                     case Image image when image.sprite != null || image.color.a == 0f:

@@ -473,13 +473,13 @@ public class GameStage : MonoBehaviour {
 												{
 													// Division is built from a product so the quotient
 													// is always whole. For example, RanDivX01 3 and
-													// RanDivX02 4 give RanDivX03 12, shown as 12 / 3 = 4
-													// or 12 / 4 = 3 depending on which factor is larger.
+													// RanDivX02 4 give RanDivX03 12, laid out as divisor 3,
+													// dividend 12 and quotient 4 whichever factor is larger.
 													// The answer slot always holds RanDivX02.
 													if(RanDivX01>RanDivX02)
 													{
-														NumHold01=RanDivX03;
-														NumHold02=RanDivX01;
+														NumHold01=RanDivX01;
+														NumHold02=RanDivX03;
 														NumHold03=RanDivX02;
 													}else
 													{
@@ -1501,8 +1501,7 @@ public class GameStage : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Adds the temporary stars to the totals again before leaving, on top of the add in
-	/// setEndStuff.
+	/// Leaves the finished round for the area's menu. The round's stars were added in setEndStuff.
 	/// </summary>
 	public void ExitToMenuEnd()
 	{
@@ -1516,9 +1515,6 @@ public class GameStage : MonoBehaviour {
 		GlobalX.Item011 = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
-		GlobalX.MyGoldStars +=TmpGold;
-		GlobalX.MySilverStars +=TmpSilver;
-		GlobalX.MyBronzeStars +=TmpBronze;
 		//Set Areas
 		if(GlobalX.AreaNumber.Equals(1))
 		{SceneManager.LoadScene("MainMenus");}else

@@ -2032,11 +2032,6 @@ public class GameStage2 : MonoBehaviour {
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 
-		//add and remove currency
-		GlobalX.MyGoldStars += TmpGold;
-		GlobalX.MySilverStars += TmpSilver;
-		GlobalX.MyBronzeStars += TmpBronze;
-
 		//Back to one of the main two
 		if (GlobalX.AreaNumber.Equals(1))
 		{

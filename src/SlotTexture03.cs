@@ -107,7 +107,7 @@ public class SlotTexture03 : MonoBehaviour
 		if (GlobalX.SRPuppyselectedWW.Equals (12)) 
 		{
 			rend.material.mainTexture = DaSkins[1];
-			GlobalX.Slot3Name = "Viloet";
+			GlobalX.Slot3Name = "Violet";
 		} 
 		else 
 		{
