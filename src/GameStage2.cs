@@ -4729,28 +4729,28 @@ public class GameStage2 : MonoBehaviour {
 			}
 			else if(RandIncor03.Equals(0))
 			{
-				InCorrect03a = NumHold01 + 1;
-				InCorrect03b = NumHold02;
+				InCorrect03a = NumHold01;
+				InCorrect03b = NumHold02 + 1;
 			}
 			else if(RandIncor03.Equals(1))
 			{
-				InCorrect03a = NumHold01 + 2;
-				InCorrect03b = NumHold02;
+				InCorrect03a = NumHold01;
+				InCorrect03b = NumHold02 + 2;
 			}
 			else if(RandIncor03.Equals(2))
 			{
-				InCorrect03a = NumHold01 + 3;
-				InCorrect03b = NumHold02;
+				InCorrect03a = NumHold01;
+				InCorrect03b = NumHold02 + 3;
 			}
 			else if(RandIncor03.Equals(3))
 			{
-				InCorrect03a = NumHold01 - 3;
-				InCorrect03b = NumHold02;
+				InCorrect03a = NumHold01;
+				InCorrect03b = NumHold02 - 3;
 			}
 			else if(RandIncor03.Equals(5))
 			{
-				InCorrect03a = NumHold01 - 1;
-				InCorrect03b = NumHold02;
+				InCorrect03a = NumHold01;
+				InCorrect03b = NumHold02 - 1;
 			}
 			else if(RandIncor03.Equals(6))
 			{
@@ -5121,33 +5121,33 @@ public class GameStage2 : MonoBehaviour {
 			}
 			else if(RandIncor04.Equals(0))
 			{
-				InCorrect04a = NumHold01 + 1;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 + 1;
 			}
 			else if(RandIncor04.Equals(1))
 			{
-				InCorrect04a = NumHold01 + 2;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 + 2;
 			}
 			else if(RandIncor04.Equals(2))
 			{
-				InCorrect04a = NumHold01 + 3;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 + 3;
 			}
 			else if(RandIncor04.Equals(3))
 			{
-				InCorrect04a = NumHold01 - 3;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 - 3;
 			}
 			else if(RandIncor04.Equals(5))
 			{
-				InCorrect04a = NumHold01 - 1;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 - 1;
 			}
 			else if(RandIncor04.Equals(6))
 			{
-				InCorrect04a = NumHold01 - 2;
-				InCorrect04b = NumHold02;
+				InCorrect04a = NumHold01;
+				InCorrect04b = NumHold02 - 2;
 			}
 			else{
 				InCorrect04a = NumHold01;
@@ -7075,7 +7075,7 @@ public class GameStage2 : MonoBehaviour {
 		if(GlobalX.PuppyUnlocked20.Equals(false))
 		{
 		GlobalX.PuppyUnlocked20 = true;
-		GlobalX.MyStarCoins = 20;
+		GlobalX.MyStarCoins += 20;
 		}
 		else{
 
