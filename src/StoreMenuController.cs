@@ -167,7 +167,7 @@ public class StoreMenuController : MonoBehaviour {
 		}
 		if (CanBuyArea.Equals(true)) {
 			if (nextArea.Equals (true)) {
-				if (GlobalX.AreaNumber.Equals (4)) {
+				if (GlobalX.AreaNumber >= 4) {
 					GlobalX.AreaNumber = 0;
 				} else {
 					GlobalX.AreaNumber += 1;
@@ -542,6 +542,7 @@ public class StoreMenuController : MonoBehaviour {
 			} else {
 				Finished.GetComponent<Canvas> ().enabled = true;
 				GlobalX.PlayLockedMusic = false;
+				GlobalX.MusicChanged = true;
 				FinishedText.text = "All Music Unlocked";
 			}
 			AMMMusicButton.interactable = false;
@@ -633,7 +634,6 @@ public class StoreMenuController : MonoBehaviour {
 	void PuppiesPrevPuppy () {
 		if (GlobalX.ShowLockedPuppy.Equals (0)) {
 			if (GlobalX.PuppyUnlocked01.Equals (true)) {
-				GlobalX.ShowLockedPuppy = 20;
 			} else {
 				prevPuppy = false;
 				GlobalX.StoreUpdateCardPuppy = true;
@@ -731,7 +731,6 @@ public class StoreMenuController : MonoBehaviour {
 	void MusicPrevMusic () {
 		if (GlobalX.MusicNumber.Equals (0)) {
 			if (GlobalX.MusicUnlocked01.Equals (true)) {
-				GlobalX.MusicNumber = 12;
 			} else {
 				prevMusic = false;
 				GlobalX.StoreUpdateCardMusic = true;
@@ -961,7 +960,6 @@ public class StoreMenuController : MonoBehaviour {
 			}		
 		} else if (GlobalX.MusicNumber.Equals (12)) {
 			if (GlobalX.MusicUnlocked13.Equals (true)) {
-				GlobalX.MusicNumber = -1;
 			} else {
 				nextMusic = false;
 				GlobalX.StoreUpdateCardMusic = true;
