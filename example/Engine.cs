@@ -233,7 +233,7 @@ namespace Example
             }
             catch (TargetInvocationException e)
             {
-                output.WriteLine("exception in " + script.GetType().Name + "." + method.Name + ": " + e.InnerException);
+                output.WriteLine("exception in " + script.GetType().Name + "." + method.Name + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message);
             }
         }
 
