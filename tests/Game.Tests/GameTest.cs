@@ -56,6 +56,12 @@ namespace Game.Tests
             Assert.Equal("CenterStar", engine.Scene);
         }
 
+        /// <summary>The clip the audio source of the scene's script T last started.</summary>
+        protected string Playing<T>() where T : MonoBehaviour
+        {
+            return engine.Script<T>().GetComponent<AudioSource>().playing.name;
+        }
+
         public void Dispose()
         {
             File.Delete(prefs);

@@ -14,11 +14,6 @@ namespace Game.Tests
             menu = engine.Script<MainMenu00>();
         }
 
-        string Playing()
-        {
-            return engine.Script<MusicSoundController>().GetComponent<AudioSource>().playing.name;
-        }
-
         [Fact]
         public void ChooseMathPuppyAndMusicThenStartTheRace()
         {
@@ -53,7 +48,7 @@ namespace Game.Tests
             engine.Run("NextMusic");
             engine.Wait(0.5f);
             Assert.Equal("Sunny Islands", menu.MusicName.text);
-            Assert.Equal("Music[4]", Playing());
+            Assert.Equal("Music[4]", Playing<MusicSoundController>());
 
             engine.Run("LoadGameButton");
             Assert.Equal("WaterWoods", engine.Scene);
@@ -81,7 +76,7 @@ namespace Game.Tests
                 engine.Wait(0.5f);
                 Assert.Equal(track, menu.MusicName.text);
             }
-            Assert.Equal("Music[12]", Playing());
+            Assert.Equal("Music[12]", Playing<MusicSoundController>());
         }
 
         [Fact]

@@ -16,11 +16,6 @@ namespace Game.Tests
             store = engine.Script<StoreMenuController>();
         }
 
-        string Playing()
-        {
-            return engine.Script<MusicPlayerStore>().GetComponent<AudioSource>().playing.name;
-        }
-
         [Fact]
         public void BuyPuppiesMusicAndAreasWithCoinsOrStarsWhileTheBalanceLasts()
         {
@@ -48,11 +43,11 @@ namespace Game.Tests
 
             engine.Run("MMMusicButton");
             Assert.True(store.Music.enabled);
-            Assert.Equal(("Bunnies Are Playing", "Music[1]"), (engine.Script<MusicShower>().PName.text, Playing()));
+            Assert.Equal(("Bunnies Are Playing", "Music[1]"), (engine.Script<MusicShower>().PName.text, Playing<MusicPlayerStore>()));
             engine.Run("MusicBuyCoinB");
             engine.Wait(0.2f);
             Assert.True(GlobalX.MusicUnlocked02);
-            Assert.Equal(("Bunnies Are Sleeping", "Music[2]", 2L), (engine.Script<MusicShower>().PName.text, Playing(), GlobalX.MyStarCoins));
+            Assert.Equal(("Bunnies Are Sleeping", "Music[2]", 2L), (engine.Script<MusicShower>().PName.text, Playing<MusicPlayerStore>(), GlobalX.MyStarCoins));
             engine.Run("MusicBuyCoinB");
             Assert.False(GlobalX.MusicUnlocked03);
             engine.Run("slide SoundMusic 0.6");
@@ -61,7 +56,7 @@ namespace Game.Tests
             engine.Run("MMAreasButton");
             AreaShower areas = engine.Script<AreaShower>();
             Assert.Equal(("Sunny Sands", "10"), (areas.PName.text, areas.StarCostText.text));
-            Assert.Equal("Music[0]", Playing());
+            Assert.Equal("Music[0]", Playing<MusicPlayerStore>());
             engine.Run("AreaBuyStarB");
             Assert.True(GlobalX.AreaUnlocked02);
             Assert.Equal(("0", 2L), (PlayerPrefs.GetString("MyGoldStars"), GlobalX.MyStarCoins));
@@ -127,11 +122,11 @@ namespace Game.Tests
 
             engine.Run("MMMusicButton");
             engine.Wait(0.5f);
-            Assert.Equal("Music[12]", Playing());
+            Assert.Equal("Music[12]", Playing<MusicPlayerStore>());
             engine.Run("MusicBuyStarB");
             engine.Frame();
             Assert.Equal("All Music Unlocked", store.FinishedText.text);
-            Assert.Equal("Music[3]", Playing());
+            Assert.Equal("Music[3]", Playing<MusicPlayerStore>());
 
             engine.Run("press Escape");
             Assert.Equal("MainMenus03", engine.Scene);
