@@ -40,8 +40,6 @@ namespace UnityEngine
             foreach (Type type in components) AddComponent(type);
         }
 
-        public GameObject gameObject { get { return this; } }
-
         /// <summary>Adds a component of the type and runs its Awake, as the engine does.</summary>
         public Component AddComponent(Type type)
         {
@@ -52,11 +50,6 @@ namespace UnityEngine
             MethodInfo awake = type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (awake != null && awake.GetParameters().Length == 0) awake.Invoke(component, null);
             return component;
-        }
-
-        public T AddComponent<T>() where T : Component
-        {
-            return (T)AddComponent(typeof(T));
         }
 
         /// <summary>The component of type T on this object, or null.</summary>
@@ -107,8 +100,6 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
-
-        public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
