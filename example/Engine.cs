@@ -20,7 +20,7 @@ namespace Example
 
         /// <summary>The scripts of each scene, in the order they start and update.</summary>
         static readonly Type[] AreaMenu = { typeof(MainMenu00), typeof(PuppyInfo), typeof(PuppyCardShower), typeof(MusicList), typeof(MusicSoundController), typeof(SoundFXController), typeof(GlobalSaveLoad) };
-        static readonly Type[] RaceScene = { typeof(SlotTexture02), typeof(SlotTexture03), typeof(SlotTexture04), typeof(PlayerTexture), typeof(ScootWayNavigator), typeof(SoundFXController), typeof(MusicSoundController), typeof(GlobalSaveLoad) };
+        static Type[] RaceScene(Type stage) => new[] { typeof(SlotTexture02), typeof(SlotTexture03), typeof(SlotTexture04), stage, typeof(PlayerTexture), typeof(ScootWayNavigator), typeof(SoundFXController), typeof(MusicSoundController), typeof(GlobalSaveLoad) };
         static readonly Dictionary<string, Type[]> Scenes = new Dictionary<string, Type[]>
         {
             ["Splash"] = new[] { typeof(GameStartControl2) },
@@ -32,11 +32,11 @@ namespace Example
             ["MainMenus03"] = AreaMenu,
             ["MainMenus04"] = AreaMenu,
             ["MainMenus05"] = AreaMenu,
-            ["WaterWoods"] = RaceScene.Prepend(typeof(GameStage)).ToArray(),
-            ["SunnySands"] = RaceScene.Prepend(typeof(GameStage)).ToArray(),
-            ["ByteCity"] = RaceScene.Prepend(typeof(GameStage)).ToArray(),
-            ["RainbowHills"] = RaceScene.Prepend(typeof(GameStage2)).ToArray(),
-            ["MtScooter"] = RaceScene.Prepend(typeof(GameStage2)).ToArray(),
+            ["WaterWoods"] = RaceScene(typeof(GameStage)),
+            ["SunnySands"] = RaceScene(typeof(GameStage)),
+            ["ByteCity"] = RaceScene(typeof(GameStage)),
+            ["RainbowHills"] = RaceScene(typeof(GameStage2)),
+            ["MtScooter"] = RaceScene(typeof(GameStage2)),
             ["StoreWindows"] = new[] { typeof(StoreMenuController), typeof(PuppyInfo), typeof(PuppyShower), typeof(MusicShower), typeof(AreaShower), typeof(MusicPlayerStore), typeof(GlobalSaveLoad) },
             ["CardCenter"] = new[] { typeof(CardCenterMainController) },
             ["Credits"] = new[] { typeof(CreditsChanger) },

@@ -96,7 +96,9 @@ namespace Game.Tests
             GlobalX.SRPuppyselectedWW = 0;
             engine.Load("WaterWoods");
             engine.Frame();
+            stage = engine.Script<GameStage>();
             Assert.Equal(("Digger", "Max", "Blur"), (GlobalX.Slot2Name, GlobalX.Slot3Name, GlobalX.Slot4Name));
+            Assert.Equal(("Digger", "Max", "Blur"), (Text("Slot02PuppyName"), Text("Slot03PuppyName"), Text("Slot04PuppyName")));
             Assert.Equal("DaSkins[1]", engine.Script<SlotTexture02>().GetComponent<Renderer>().material.mainTexture.name);
             Assert.Equal("DaSkins[2]", engine.Script<PlayerTexture>().GetComponent<Renderer>().material.mainTexture.name);
 
