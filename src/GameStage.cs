@@ -980,7 +980,7 @@ public class GameStage : MonoBehaviour {
 					ShowTimeEs.text = TimeE;
 				}
 				ShowTimeEm.text = TimeEm;
-				MyTimerE = 0.0f;
+				MyTimerE -= 0.1f;
 			}else
 			{}
 		}
@@ -1424,17 +1424,16 @@ public class GameStage : MonoBehaviour {
 		GlobalX.MyGoldStars +=TmpGold;
 		GlobalX.MySilverStars +=TmpSilver;
 		GlobalX.MyBronzeStars +=TmpBronze;
-		// The silver carry sits inside the bronze loop, so it only runs when bronze is at least 10
-		// after the add.
+		// Bronze is carried into silver first, then silver into gold.
 		while(GlobalX.MyBronzeStars>=10)
 		{
 			GlobalX.MySilverStars++;
 			GlobalX.MyBronzeStars-=10;
-			while(GlobalX.MySilverStars>=10)
-			{
-				GlobalX.MyGoldStars++;
-				GlobalX.MySilverStars-=10;
-			}
+		}
+		while(GlobalX.MySilverStars>=10)
+		{
+			GlobalX.MyGoldStars++;
+			GlobalX.MySilverStars-=10;
 		}
 
 		

@@ -319,7 +319,7 @@ public class GameStage2 : MonoBehaviour {
 	//works the problem to start
 	void UpdateGetQuestion()
 	{
-		if(GlobalX.PresentMathStyle.Equals(4))
+		if(GlobalX.PresentMathStyle.Equals(4) && ProblemStage.Equals(0))
 		{
 			// Random.Range with int arguments excludes the upper bound, so this gives 0 to 4.
 			// After the shift the range is -1 to 3, and -1 is folded into 0. Style 0 is therefore
@@ -1344,7 +1344,7 @@ public class GameStage2 : MonoBehaviour {
 				}
 
 				ShowTimeEm.text = TimeEm;
-				MyTimerE = 0.0f;
+				MyTimerE -= 0.1f;
 			}
 			else{
 			}
@@ -1884,12 +1884,11 @@ public class GameStage2 : MonoBehaviour {
 		{
 		GlobalX.MySilverStars ++;
 		GlobalX.MyBronzeStars -= 10;
-
-			while (GlobalX.MySilverStars >= 10)
-			{
-			GlobalX.MyGoldStars ++;
-			GlobalX.MySilverStars -= 10;
-			}
+		}
+		while (GlobalX.MySilverStars >= 10)
+		{
+		GlobalX.MyGoldStars ++;
+		GlobalX.MySilverStars -= 10;
 		}
 	}
 

@@ -26,6 +26,9 @@ namespace Game.Tests
             RunUntil(() => GlobalX.GameStage == 10);
             Assert.True(Field<Canvas>("CanvasPlaying2").enabled);
             Assert.Equal("+", Text("A01Operator"));
+            int shown = ShownTenths();
+            engine.Wait(2f);
+            Assert.InRange(ShownTenths() - shown, 19, 20);
 
             engine.Run("press Escape");
             Assert.True(GlobalX.IsPaused && Field<Canvas>("CanvasPaused").enabled);
@@ -45,15 +48,23 @@ namespace Game.Tests
             Assert.Equal((1L, 5L, 0L), (GlobalX.MyGoldStars, GlobalX.MySilverStars, GlobalX.MyBronzeStars));
         }
 
+        /// <summary>Times questions keep the style their zero guards saw, so no hidden factor stands beside a 0 (one question in some 250 showed it).</summary>
         [Fact]
-        public void MixedStyleDrawsAStyleForEachQuestion()
+        public void MixedStyleDrawsAStyleForEachQuestionAndKeepsItWhileBuildingIt()
         {
             UnlockHillsAndScooter();
-            OpenRace("MtScooterButton", "StartButton", "SelectMath02", "MathNext");
+            OpenRace("MtScooterButton", "OptionsButton", "QuestionsB03", "OptionsB04", "StartButton", "SelectMath01", "SelectMath03", "MathNext");
             Assert.Equal("MtScooter", engine.Scene);
             HashSet<string> layouts = new HashSet<string>();
-            for (int q = 0; q < 20; q++)
+            for (int q = 0; q < 1500; q++)
             {
+                if (q > 0 && q % 50 == 0)
+                {
+                    RunUntil(() => GlobalX.GameStage == 17, 10f);
+                    engine.Run("ExitToMenuEnd");
+                    engine.Run("LoadGameButton");
+                    stage = engine.Script<GameStage2>();
+                }
                 RunUntil(() => GlobalX.GameStage == 10, 10f);
                 layouts.Add(Field<Canvas>("CanvasPlaying2").enabled ? "equations" : "? at " + System.Array.IndexOf(Question(), null));
                 Answer(true);

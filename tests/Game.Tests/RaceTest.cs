@@ -35,6 +35,12 @@ namespace Game.Tests
             return new[] { "QuestionTxt01", "QuestionTxt02", "QuestionTxt03" }.Select(f => Text(f) == "?" ? (long?)null : long.Parse(Text(f))).ToArray();
         }
 
+        /// <summary>The race time shown, in tenths of a second.</summary>
+        protected int ShownTenths()
+        {
+            return int.Parse(Text("ShowTimeEm")) * 600 + int.Parse(Text("ShowTimeEs")) * 10 + int.Parse(Text("ShowTimeE"));
+        }
+
         /// <summary>Division is laid out as long division: divisor, dividend, quotient.</summary>
         protected static bool Holds(string op, long a, long b, long c)
         {

@@ -32,6 +32,9 @@ namespace Game.Tests
             Assert.Equal(engine.Script<ScootWayNavigator>().target[3].position.x, racer.destination.x);
             RunUntil(() => GlobalX.GameStage == 10);
             Assert.Equal(3f, Field<Slider>("S04Slider").value);
+            int shown = ShownTenths();
+            engine.Wait(2f);
+            Assert.InRange(ShownTenths() - shown, 19, 20);
             engine.Run("PauseButtonClicked");
             Assert.True(Field<Canvas>("CanvasPaused").enabled);
             string time = Text("ShowTimeE") + Text("ShowTimeEs");
