@@ -22,14 +22,15 @@ public class AreaShower : MonoBehaviour {
         AreaBuyButtonCoin = AreaBuyButtonCoin.GetComponent<Button>();
         AreaBuyButtonStar = AreaBuyButtonStar.GetComponent<Button>();
 
-		GlobalX.StoreUpdateCardPuppy = false;
+		GlobalX.StoreUpdateCardArea = false;
   }
 	
 	// Update is called once per frame
 	void Update () {
-		// A card request only raises GetAreaInfo. The card is redrawn once AreaInfoUpdated is set.
+		// A card request raises GetAreaInfo once. The card is redrawn once AreaInfoUpdated is set.
 		if (GlobalX.StoreUpdateCardArea.Equals (true)) {
 			GlobalX.GetAreaInfo = true;
+			GlobalX.StoreUpdateCardArea = false;
 		} else {
 		}
 		if (GlobalX.AreaInfoUpdated.Equals (true)) {

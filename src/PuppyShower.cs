@@ -42,17 +42,17 @@ public class PuppyShower : MonoBehaviour {
 	void PuppyUpdate(){
 			// 0 shows CardFace[2] and 2 shows CardFace[0]. Any other value indexes CardFace
 			// directly, so at least three sprites are needed.
-			if (GlobalX.ShowLockedPuppy.Equals(0)) {
+			if (GlobalX.PuppyInfoNumber.Equals(0)) {
                 CardImg.GetComponent<Image> ().sprite = CardFace [2];
-		} else if (GlobalX.ShowLockedPuppy.Equals(2)) {
+		} else if (GlobalX.PuppyInfoNumber.Equals(2)) {
 				CardImg.GetComponent<Image> ().sprite = CardFace [0];
 		}
-		else if (GlobalX.ShowLockedPuppy.Equals(null)){
+		else if (GlobalX.PuppyInfoNumber.Equals(null)){
 			CardImg.GetComponent<Image> ().sprite = CardFace [2];
 		}
 
 		else{
-			CardImg.GetComponent<Image>().sprite = CardFace [(int)GlobalX.ShowLockedPuppy];
+			CardImg.GetComponent<Image>().sprite = CardFace [(int)GlobalX.PuppyInfoNumber];
         }
         PName.text = GlobalX.PuppyName;
 		CoinCostText.text = GlobalX.ShowLockedPuppyCoin.ToString ();

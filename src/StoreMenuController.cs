@@ -176,7 +176,7 @@ public class StoreMenuController : MonoBehaviour {
 			} else {
 			}
 			if (prevArea.Equals (true)) {
-				if (GlobalX.AreaNumber.Equals (-1)) {
+				if (GlobalX.AreaNumber.Equals (0)) {
 					GlobalX.AreaNumber = 4;
 				} else {
 					GlobalX.AreaNumber -= 1;
