@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 4, 9 and 10: the hub (CenterStar), the card center and the credits.</summary>
+    /// <summary>The hub (CenterStar), the card center and the credits.</summary>
     public class HubTests : GameTest
     {
         [Fact]

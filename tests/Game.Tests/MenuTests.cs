@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Job 5: an area's menu (MainMenus .. MainMenus05).</summary>
+    /// <summary>An area's menu (MainMenus .. MainMenus05).</summary>
     public class MenuTests : GameTest
     {
         MainMenu00 menu;

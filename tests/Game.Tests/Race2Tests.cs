@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Job 7: a round in RainbowHills or MtScooter (GameStage2).</summary>
+    /// <summary>A round in RainbowHills or MtScooter (GameStage2).</summary>
     public class Race2Tests : RaceTest
     {
         void UnlockHillsAndScooter()

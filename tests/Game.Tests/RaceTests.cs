@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Job 6: a round in WaterWoods, SunnySands or ByteCity (GameStage).</summary>
+    /// <summary>A round in WaterWoods, SunnySands or ByteCity (GameStage).</summary>
     public class RaceTests : RaceTest
     {
         [Fact]

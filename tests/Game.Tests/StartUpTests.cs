@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 1 to 3: start-up, saving and loading progress, graphics quality.</summary>
+    /// <summary>Start-up, saving and loading progress, graphics quality.</summary>
     public class StartUpTests : GameTest
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Job 8: the store (StoreWindows).</summary>
+    /// <summary>The store (StoreWindows).</summary>
     public class StoreTests : GameTest
     {
         StoreMenuController store;
