@@ -45,7 +45,7 @@ public class AreaShower : MonoBehaviour {
             // be in range.
             if (GlobalX.AreaNumber.Equals (-1)) {
             } else {
-                CardImg.GetComponent<Image> ().sprite = CardFace [(int)GlobalX.AreaNumber];
+                CardImg.GetComponent<Image> ().sprite = CardFace [GlobalX.AreaNumber];
             }
             PName.text = GlobalX.AreaName;
         

@@ -7,18 +7,15 @@ public class GameStartControl : MonoBehaviour {
 	public string Version;
 	public string BuildType;
 	public bool IsTesting;
-	private string Info;
 	public UnityEngine.UI.Text InfoText;
 
 	void Start () {
-		Canvas01=Canvas01.GetComponent<Canvas>() as Canvas ;
-		Canvas02=Canvas02.GetComponent<Canvas>() as Canvas ;
+		Canvas01=Canvas01.GetComponent<Canvas>();
+		Canvas02=Canvas02.GetComponent<Canvas>();
 
 		// Convert.ToInt16 throws if BuildType is empty, not numeric, or outside the short range,
 		// which would stop Start before the flags below are set.
-		GlobalX.SystemReleaseType=(short)System.Convert.ToInt16(BuildType);
-
-		Info = Version;
+		GlobalX.SystemReleaseType=System.Convert.ToInt16(BuildType);
 
 		GlobalX.MaxAreas = 1;
 		GlobalX.MaxPuppies =19;
@@ -27,7 +24,7 @@ public class GameStartControl : MonoBehaviour {
 		GlobalX.IsLoading=true;
 		GlobalX.InitalLoadEnded=false;
 
-		InfoText.text=Info;
+		InfoText.text=Version;
 
 		GlobalX.IsInTesting=IsTesting;
 

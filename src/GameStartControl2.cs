@@ -8,9 +8,9 @@ public class GameStartControl2 : MonoBehaviour {
 	private float TimerXi;
 	
 	void Start () {
-		FadeInImg01=FadeInImg01.GetComponent<UnityEngine.UI.Image>() as UnityEngine.UI.Image;
-		FadeInImg02=FadeInImg02.GetComponent<UnityEngine.UI.Image>() as UnityEngine.UI.Image;
-		StartText=StartText.GetComponent<UnityEngine.UI.Text>() as UnityEngine.UI.Text;
+		FadeInImg01=FadeInImg01.GetComponent<UnityEngine.UI.Image>();
+		FadeInImg02=FadeInImg02.GetComponent<UnityEngine.UI.Image>();
+		StartText=StartText.GetComponent<UnityEngine.UI.Text>();
 		StartText.text=string.Empty;
 		MyAlpha=0f;	
 		// Both images start fully transparent so nothing shows during the first second.

@@ -52,7 +52,7 @@ public class PuppyShower : MonoBehaviour {
 		}
 
 		else{
-			CardImg.GetComponent<Image>().sprite = CardFace [(int)GlobalX.PuppyInfoNumber];
+			CardImg.GetComponent<Image>().sprite = CardFace [GlobalX.PuppyInfoNumber];
         }
         PName.text = GlobalX.PuppyName;
 		CoinCostText.text = GlobalX.ShowLockedPuppyCoin.ToString ();
