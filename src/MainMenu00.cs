@@ -98,12 +98,12 @@ public class MainMenu00 : MonoBehaviour
     private long Sm02Num;
     private long Sm03Num;
     private long Sm04Num;
-    private long Sm05Num;
-	private long AreaSet;
-	private long OptionsArea;
+    private long SmTotal;
+	private long ShowPanel;
+	private long OptionsTab;
 
 	private bool OptionsChange;
-	private bool AreaChange;
+	private bool PanelChanged;
 	private bool SelectedMathChange;
   private bool nextPuppy;
   private bool prevPuppy;
@@ -224,9 +224,9 @@ public class MainMenu00 : MonoBehaviour
 			OpMnuAI04 = OpMnuAI04.GetComponent<Button>();
 
 			// Requests the first canvas and options refresh, which happens on the first Update.
-			AreaSet = 0;
+			ShowPanel = 0;
 			OptionsChange = true;
-			AreaChange = true;
+			PanelChanged = true;
 
             nextMusic = false;
 
@@ -333,8 +333,8 @@ public class MainMenu00 : MonoBehaviour
 			}
 
 
-			if (AreaChange.Equals(true))
-				{ AreaController();}
+			if (PanelChanged.Equals(true))
+				{ PanelController();}
 
 			if (OptionsChange.Equals(true))
 				{ OptionsController();}
@@ -944,10 +944,10 @@ public class MainMenu00 : MonoBehaviour
           }
  }
  /// <summary>
- /// Hides every panel first and then enables only the pair for AreaSet, so exactly one panel group
+ /// Hides every panel first and then enables only the pair for ShowPanel, so exactly one panel group
  /// is showing after a switch.
  /// </summary>
- void AreaController()
+ void PanelController()
  {
 
 		CanMain.enabled = false;
@@ -960,52 +960,52 @@ public class MainMenu00 : MonoBehaviour
 		CanOptions02.enabled = false;
 		CanOptions03.enabled = false;
 		CanOptions04.enabled = false;
-		if (AreaSet == 0)
+		if (ShowPanel == 0)
 		{
 			CanMain.enabled = true;
 			CanSelect.enabled = true;
 		}
-		else if (AreaSet == 1)
+		else if (ShowPanel == 1)
 		{
 			CanMain.enabled = true;
 			CanGMnu1.enabled = true;
 		}
-		else if (AreaSet == 2)
+		else if (ShowPanel == 2)
 		{
 			CanMain.enabled = true;
 			CanGMnu2.enabled = true;
 		}
-		else if (AreaSet == 3)
+		else if (ShowPanel == 3)
 		{
 			CanMain.enabled = true;
 			CanAreaMusic.enabled = true;
 		}
-		else if (AreaSet == 10)
+		else if (ShowPanel == 10)
 		{
 			CanMain.enabled = true;
 			OptionsChange = true;
 		}
 		else
 		{
-			AreaSet = 0;
+			ShowPanel = 0;
 			CanMain.enabled = true;
 			CanSelect.enabled = true;
 		}
-		AreaChange = false;
+		PanelChanged = false;
  }
 
 	//button methods area
 
 	public void SelectMathBack ()
 	{
-		AreaSet = 0;
-		AreaChange = true;
+		ShowPanel = 0;
+		PanelChanged = true;
 	}
 
 	public void PuppSelectBack ()
 	{
-		AreaSet = 1;
-		AreaChange = true;
+		ShowPanel = 1;
+		PanelChanged = true;
 	}
 
 	public void NextMusic ()
@@ -1029,24 +1029,24 @@ public class MainMenu00 : MonoBehaviour
 
 	public void OptionsB01 ()
 	{
-		OptionsArea = 0;
+		OptionsTab = 0;
 		OptionsChange = true;
 	}
 
 	public void OptionsB02 ()
 	{
-		OptionsArea = 1;
+		OptionsTab = 1;
 		OptionsChange = true;
 	}
 
 	public void OptionsB03 ()
 	{
-		OptionsArea = 2;
+		OptionsTab = 2;
 		OptionsChange = true;
 	}
 	public void OptionsB05 ()
 	{
-		OptionsArea = 3;
+		OptionsTab = 3;
 		OptionsChange = true;
 	}
 
@@ -1059,20 +1059,20 @@ public class MainMenu00 : MonoBehaviour
     public void OptionsB04() //saving
 	{ 
         GlobalX.IsSaving = true; 
-        OptionsArea = 0;
-		AreaSet = 0;
-		AreaChange = true;
+        OptionsTab = 0;
+		ShowPanel = 0;
+		PanelChanged = true;
 	}
 	/// <summary>
-	/// Shows the options tab picked by OptionsArea, but only while AreaSet is 10. In each group of
+	/// Shows the options tab picked by OptionsTab, but only while ShowPanel is 10. In each group of
 	/// buttons, the button for the current value is made non-interactable as a marker of the
 	/// selection.
 	/// </summary>
 	private void OptionsController ()
 	{
-		if (AreaSet == 10)
+		if (ShowPanel == 10)
 		{
-			if (OptionsArea == 0) 
+			if (OptionsTab == 0) 
 			{
 				CanOptions01.enabled = true;
 				CanOptions02.enabled = false;
@@ -1084,7 +1084,7 @@ public class MainMenu00 : MonoBehaviour
 				OPMnuA04S01.interactable = true;
 
 			}
-			else if (OptionsArea == 1) 
+			else if (OptionsTab == 1) 
 			{
 				CanOptions01.enabled = false;
 				CanOptions02.enabled = true;
@@ -1096,7 +1096,7 @@ public class MainMenu00 : MonoBehaviour
 				OPMnuA04S02.interactable = true;
 
 			}
-			else if (OptionsArea == 2) 
+			else if (OptionsTab == 2) 
 			{
 				CanOptions01.enabled = false;
 				CanOptions02.enabled = false;
@@ -1109,7 +1109,7 @@ public class MainMenu00 : MonoBehaviour
 
 
 			}
-			else if (OptionsArea == 3) 
+			else if (OptionsTab == 3) 
 			{
 				CanOptions01.enabled = false;
 				CanOptions02.enabled = false;
@@ -1124,7 +1124,7 @@ public class MainMenu00 : MonoBehaviour
 			}
 			else
 			{
-				OptionsArea = 0;
+				OptionsTab = 0;
 				CanOptions01.enabled = true;
 				CanOptions02.enabled = false;
 				CanOptions03.enabled = false;
@@ -1488,23 +1488,23 @@ public class MainMenu00 : MonoBehaviour
 
 	public void StartButton ()
 	{
-		AreaSet = 1;
-		AreaChange = true;
+		ShowPanel = 1;
+		PanelChanged = true;
 	}
 	public void AreaMusicButton ()
 	{
-		AreaSet = 3;
-		AreaChange = true;
+		ShowPanel = 3;
+		PanelChanged = true;
 	}
 	public void OptionsButton ()
 	{
-		AreaSet = 10;
-		AreaChange = true;
+		ShowPanel = 10;
+		PanelChanged = true;
 	}
 	public void AboutButton ()
 	{
-		AreaSet = 7;
-		AreaChange = true;
+		ShowPanel = 7;
+		PanelChanged = true;
 	}
 	//area button
 	private void LoadShower() 
@@ -1635,16 +1635,16 @@ public class MainMenu00 : MonoBehaviour
 
 	/// <summary>
 	/// Counts the selected operations (0..4) and stores the total globally. With zero selected the
-	/// menu stays where it is, and otherwise it moves on to area 2.
+	/// menu stays where it is, and otherwise it moves on to panel 2.
 	/// </summary>
 	public void MathNext()
 	{
-		Sm05Num = Sm01Num + Sm02Num + Sm03Num + Sm04Num;
-         GlobalX.TotalMathTypes = Sm05Num;
+		SmTotal = Sm01Num + Sm02Num + Sm03Num + Sm04Num;
+         GlobalX.TotalMathTypes = SmTotal;
 
-		if (Sm05Num.Equals(0))
+		if (SmTotal.Equals(0))
 			{  }
 		else
-         { AreaSet = 2; AreaChange = true; }
+         { ShowPanel = 2; PanelChanged = true; }
 	}
 }

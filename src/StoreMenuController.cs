@@ -14,12 +14,12 @@ public class StoreMenuController : MonoBehaviour {
 	/// Panel index read by PanelControl: 0 intro, 1 puppies, 2 music, 3 areas, 4 coins. Any other
 	/// value falls back to the intro panel and is reset to 0.
 	/// </summary>
-	long ShowArea;
+	long ShowPanel;
 	/// <summary>
 	/// Set whenever the visible panel must be rebuilt. PanelControl runs on the next frame and
 	/// clears it.
 	/// </summary>
-	bool AreaChanged;
+	bool PanelChanged;
 	/// <summary>
 	/// Set by every purchase. It makes Update refresh balances and request a save.
 	/// </summary>
@@ -112,7 +112,7 @@ public class StoreMenuController : MonoBehaviour {
 		MusicChecker ();
 
 		// Forces the first frame to draw the intro panel and fill the balance texts from GlobalX.
-		AreaChanged = true;
+		PanelChanged = true;
 		SomethingSpent = true;
 		// Tells the music player to re-evaluate its track on entering the store.
 		GlobalX.MusicChanged = true;
@@ -125,9 +125,9 @@ public class StoreMenuController : MonoBehaviour {
 		} else {
 		}
 		// Panel rebuilds happen before the stepping below, so a purchase made this frame redraws
-		// with the previous CanBuy state. The Checker methods raise AreaChanged again if a
+		// with the previous CanBuy state. The Checker methods raise PanelChanged again if a
 		// category becomes complete.
-		if (AreaChanged.Equals(true)) {
+		if (PanelChanged.Equals(true)) {
 			PanelControl ();
 		} else {
 		}
@@ -296,7 +296,7 @@ public class StoreMenuController : MonoBehaviour {
 		// The price comes from GlobalX.LockedAreaCoin, not from a per-index table, so whatever
 		// value is set there for the shown card is charged.
 		GlobalX.MyStarCoins -= GlobalX.LockedAreaCoin;
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtArea = true;
 		SomethingSpent = true;
 	}
@@ -316,7 +316,7 @@ public class StoreMenuController : MonoBehaviour {
 			GlobalX.AreaUnlocked05 = true;
 		} else {}
 		GlobalX.MyGoldStars -= GlobalX.LockedAreaStar;
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtArea = true;
 		SomethingSpent = true;
 	}
@@ -352,8 +352,7 @@ public class StoreMenuController : MonoBehaviour {
 			GlobalX.MusicUnlocked13 = true;
 		} else {}
 		GlobalX.MyGoldStars -= GlobalX.LockedMusicStar;
-		// AreaChanged here means panel redraw, not a change of play area.
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtMusic = true;
 		SomethingSpent = true;
 	}
@@ -389,7 +388,7 @@ public class StoreMenuController : MonoBehaviour {
 			GlobalX.MusicUnlocked13 = true;
 		} else {}
 		GlobalX.MyStarCoins -= GlobalX.LockedMusicCoin;
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtMusic = true;
 		SomethingSpent = true;
 	}
@@ -430,7 +429,7 @@ public class StoreMenuController : MonoBehaviour {
 			GlobalX.PuppyUnlocked15 = true;
 		} else {}
 		GlobalX.MyStarCoins -= GlobalX.ShowLockedPuppyCoin;
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtPuppy = true;
 		SomethingSpent = true;
 	}
@@ -470,7 +469,7 @@ public class StoreMenuController : MonoBehaviour {
 			GlobalX.PuppyUnlocked15 = true;
 		} else {}
 		GlobalX.MyGoldStars -= GlobalX.ShowLockedPuppyStar;
-		AreaChanged = true;
+		PanelChanged = true;
 		GlobalX.BoughtPuppy = true;
 		SomethingSpent = true;
 	}
@@ -496,7 +495,7 @@ public class StoreMenuController : MonoBehaviour {
 		AMMMusicButton.interactable = true;
 		AMMAreasButton.interactable = true;
 		// Intro panel section 
-		if (ShowArea.Equals (0)) {
+		if (ShowPanel.Equals (0)) {
 			Intro.GetComponent<Canvas> ().enabled = true;
 			// Leaving the music panel turns off the locked-track preview. MusicChanged is raised
 			// only if a preview was actually playing, so the player is not restarted needlessly.
@@ -509,7 +508,7 @@ public class StoreMenuController : MonoBehaviour {
 			} else {
 			}
 			// Puppy panel section
-		} else if (ShowArea.Equals (1)) {
+		} else if (ShowPanel.Equals (1)) {
 			if (GlobalX.PlayLockedMusic.Equals (true)) {
 				if (GlobalX.PlayLockedMusic.Equals (true)) {
 					GlobalX.PlayLockedMusic = false;
@@ -532,7 +531,7 @@ public class StoreMenuController : MonoBehaviour {
 			}
 			AMMPuppiesButton.interactable = false;
 			// Music panel section
-		} else if (ShowArea.Equals (2)) {
+		} else if (ShowPanel.Equals (2)) {
 			if (CanBuyMusic.Equals (true)) {
 				Music.GetComponent<Canvas> ().enabled = true;
 				// The music panel previews the locked track being shown. When nothing is left to
@@ -547,7 +546,7 @@ public class StoreMenuController : MonoBehaviour {
 			}
 			AMMMusicButton.interactable = false;
 			// Area panel section
-		} else if (ShowArea.Equals (3)) {
+		} else if (ShowPanel.Equals (3)) {
 			if (GlobalX.PlayLockedMusic.Equals (true)) {
 				if (GlobalX.PlayLockedMusic.Equals (true)) {
 					GlobalX.PlayLockedMusic = false;
@@ -564,7 +563,7 @@ public class StoreMenuController : MonoBehaviour {
 			}
 			AMMAreasButton.interactable = false;
 			// Star/Coin addition section
-		} else if (ShowArea.Equals (4)) {
+		} else if (ShowPanel.Equals (4)) {
 			// The coins panel keeps the preview state as it is and only signals the music player.
 			if (GlobalX.PlayLockedMusic.Equals (true)) {
 				if (GlobalX.PlayLockedMusic.Equals (true)) {
@@ -577,35 +576,35 @@ public class StoreMenuController : MonoBehaviour {
 		} else {
 			//This is ... just in case section
 			Intro.GetComponent<Canvas> ().enabled = true;
-			ShowArea = 0;
+			ShowPanel = 0;
 		}
 		// Cleared last, so a panel value reset in the fallback branch does not trigger a second
 		// rebuild.
-		AreaChanged = false;
+		PanelChanged = false;
 	}
 
 	/// <summary>
 	/// Main Panels controls section
 	/// </summary>
 	public void MMIntroButton(){
-		ShowArea = 0;
-		AreaChanged = true;
+		ShowPanel = 0;
+		PanelChanged = true;
 	}
 	public void MMPuppiesButton(){
-		ShowArea = 1;
-		AreaChanged = true;
+		ShowPanel = 1;
+		PanelChanged = true;
 	}
 	public void MMMusicButton(){
-		ShowArea = 2;
-		AreaChanged = true;
+		ShowPanel = 2;
+		PanelChanged = true;
 	}
 	public void MMAreasButton(){
-		ShowArea = 3;
-		AreaChanged = true;
+		ShowPanel = 3;
+		PanelChanged = true;
 	}
 	public void MMCoinsButton(){
-		ShowArea = 4;
-		AreaChanged = true;
+		ShowPanel = 4;
+		PanelChanged = true;
 	}
 	///////////////////////
 	// Panels ARROWS UPD //
@@ -1099,7 +1098,7 @@ public class StoreMenuController : MonoBehaviour {
 			CanBuyPuppy = true;
 		} else {
 			CanBuyPuppy = false;
-			AreaChanged = true;
+			PanelChanged = true;
 		}
 		// The value published is CanBuyPuppy itself: true while at least one puppy is still
 		// locked.
@@ -1120,7 +1119,7 @@ public class StoreMenuController : MonoBehaviour {
 			CanBuyArea = true;
 		} else {
 			CanBuyArea = false;
-			AreaChanged = true;
+			PanelChanged = true;
 		}
 		GlobalX.AllAreasUnlocked = CanBuyArea;
 	}
@@ -1155,7 +1154,7 @@ public class StoreMenuController : MonoBehaviour {
 			CanBuyMusic = true;
 		} else {
 			CanBuyMusic = false;
-			AreaChanged = true;
+			PanelChanged = true;
 		}
 		GlobalX.AllMusicUnlocked = CanBuyMusic;
 	}
