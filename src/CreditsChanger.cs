@@ -16,7 +16,7 @@ public class CreditsChanger : MonoBehaviour {
 	/// <summary>
 	/// Index of the visible page, kept in 0 to 5; Changer enables the canvas that matches it.
 	/// </summary>
-	private long IsShowing;
+	private long PageShowing;
 
 	/// <summary>
 	/// Seconds each page stays up. For example, 5 gives a full cycle of six pages in 30 seconds.
@@ -35,7 +35,7 @@ public class CreditsChanger : MonoBehaviour {
 		Loading = Loading.GetComponent<Canvas> ();
 
 		IsExiting = false;
-		IsShowing = 0;
+		PageShowing = 0;
 
 		// Shows the first page right away, without waiting for the first interval.
 		Changer ();
@@ -57,14 +57,14 @@ public class CreditsChanger : MonoBehaviour {
 			// TimetoShow. After index 5 it wraps back to the first page.
 			if (TimerX >= TimetoShow) 
 			{
-				if (IsShowing.Equals (5)) 
+				if (PageShowing.Equals (5)) 
 				{
-					IsShowing = 0;
+					PageShowing = 0;
 					TimerX = 0;
 				}
 				else 
 				{
-					IsShowing++;
+					PageShowing++;
 					TimerX = 0;
 				}
 
@@ -99,27 +99,27 @@ public class CreditsChanger : MonoBehaviour {
 		Show06.enabled = false;
 		Loading.enabled = false;
 
-		if (IsShowing.Equals (0)) 
+		if (PageShowing.Equals (0)) 
 		{
 			Show01.enabled = true;
 		}
-		else if (IsShowing.Equals (1)) 
+		else if (PageShowing.Equals (1)) 
 		{
 			Show02.enabled = true;
 		}
-		else if (IsShowing.Equals (2)) 
+		else if (PageShowing.Equals (2)) 
 		{
 			Show03.enabled = true;
 		}
-		else if (IsShowing.Equals (3)) 
+		else if (PageShowing.Equals (3)) 
 		{
 			Show04.enabled = true;
 		}
-		else if (IsShowing.Equals (4)) 
+		else if (PageShowing.Equals (4)) 
 		{
 			Show05.enabled = true;
 		}
-		else if (IsShowing.Equals (5)) 
+		else if (PageShowing.Equals (5)) 
 		{
 			Show06.enabled = true;
 		}
