@@ -181,11 +181,11 @@ public class GameStage : MonoBehaviour {
 		GlobalX.GameStage = 0;
 		GlobalX.StartGame = false;
 		GlobalX.LoopWordAudio = false;
-		GlobalX.Item001= -1;
+		GlobalX.PlayerCheckpoint= -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 		GlobalX.IsPaused = false;
@@ -945,7 +945,7 @@ public class GameStage : MonoBehaviour {
 		S01Slider.value = GlobalX.Item014;
 		S02Slider.value = GlobalX.Item013;
 		S03Slider.value = GlobalX.Item012;
-		S04Slider.value = GlobalX.Item011;
+		S04Slider.value = GlobalX.SteeredCheckpoint;
 
 		//Count down the time Elapsed
 		if(IsTiming.Equals(true))
@@ -1252,18 +1252,18 @@ public class GameStage : MonoBehaviour {
 												// count, matching the -1 starting value.
 												if(GlobalX.TotalQustions.Equals(0))
 												{
-													GlobalX.Item001=QNumber*5-1;
+													GlobalX.PlayerCheckpoint=QNumber*5-1;
 												}else
 													if(GlobalX.TotalQustions.Equals(1))
 													{
-														GlobalX.Item001=QNumber*2-1;
+														GlobalX.PlayerCheckpoint=QNumber*2-1;
 													}else
 														if(GlobalX.TotalQustions.Equals(2))
 														{
-															GlobalX.Item001=QNumber-1;
+															GlobalX.PlayerCheckpoint=QNumber-1;
 														}else
 														{
-															GlobalX.Item001=QNumber-1;
+															GlobalX.PlayerCheckpoint=QNumber-1;
 														}
 												
 												// AtEnd is only set by the answer handlers on the
@@ -1507,11 +1507,11 @@ public class GameStage : MonoBehaviour {
 		GlobalX.GameCorrect = 0;
 		GlobalX.GameIncorrect=0;
 		GlobalX.GameStage = 0;
-		GlobalX.Item001= -1;
+		GlobalX.PlayerCheckpoint= -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 		//Set Areas
@@ -2699,11 +2699,11 @@ public class GameStage : MonoBehaviour {
 	{GlobalX.GameCorrect = 0;
 		GlobalX.GameIncorrect=0;
 		GlobalX.GameStage = 0;
-		GlobalX.Item001= -1;
+		GlobalX.PlayerCheckpoint= -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 		if(GlobalX.AreaNumber.Equals(1))

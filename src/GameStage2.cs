@@ -274,13 +274,13 @@ public class GameStage2 : MonoBehaviour {
 		GlobalX.GameStage  = 0;
 		GlobalX.StartGame  = false;
 		GlobalX.LoopWordAudio  = false;
-		// Item001 starts at -1, which is the same baseline the stage 11 progress formula produces
-		// before any question is answered (QNumber 0 gives 0 - 1).
-		GlobalX.Item001 = -1;
+		// PlayerCheckpoint starts at -1, which is the same baseline the stage 11 progress formula
+		// produces before any question is answered (QNumber 0 gives 0 - 1).
+		GlobalX.PlayerCheckpoint = -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 		GlobalX.IsPaused = false;
@@ -1297,7 +1297,7 @@ public class GameStage2 : MonoBehaviour {
 		S01Slider.value = GlobalX.Item014;
 		S02Slider.value = GlobalX.Item013;
 		S03Slider.value = GlobalX.Item012;
-		S04Slider.value = GlobalX.Item011;
+		S04Slider.value = GlobalX.SteeredCheckpoint;
 		
 		//timer for the game and running 
 		//this should control the problem timer but stops during screens over the game
@@ -1665,19 +1665,19 @@ public class GameStage2 : MonoBehaviour {
 					// Scales progress to a 0 to 50 range whatever the round length. Each of 10
 					// questions is worth 5 and each of 25 is worth 2, minus 1 to match the -1
 					// baseline. For example, question 4 of 10 gives 19.
-					GlobalX.Item001 = (QNumber * 5) - 1; // the number of questions times percent of slider / number of piped items
+					GlobalX.PlayerCheckpoint = (QNumber * 5) - 1; // the number of questions times percent of slider / number of piped items
 				} 
 				else if (GlobalX.TotalQustions.Equals(1))
 				{
-					GlobalX.Item001 = (QNumber * 2) - 1; // the number of questions times percent of slider / number of piped items
+					GlobalX.PlayerCheckpoint = (QNumber * 2) - 1; // the number of questions times percent of slider / number of piped items
 				} 
 				else if (GlobalX.TotalQustions.Equals(2))
 				{
-					GlobalX.Item001 = QNumber - 1; // the number of questions times percent of slider / number of piped items
+					GlobalX.PlayerCheckpoint = QNumber - 1; // the number of questions times percent of slider / number of piped items
 				}
 				else
 				{
-					GlobalX.Item001 = QNumber - 1; // the number of questions times percent of slider / number of piped items
+					GlobalX.PlayerCheckpoint = QNumber - 1; // the number of questions times percent of slider / number of piped items
 				}
 			
 				//now check if we are there yet
@@ -2023,11 +2023,11 @@ public class GameStage2 : MonoBehaviour {
 		GlobalX.GameCorrect  = 0;
 		GlobalX.GameIncorrect  = 0;
 		GlobalX.GameStage  = 0;
-		GlobalX.Item001 = -1;
+		GlobalX.PlayerCheckpoint = -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 
@@ -3286,11 +3286,11 @@ public class GameStage2 : MonoBehaviour {
 		GlobalX.GameCorrect = 0;
 		GlobalX.GameIncorrect = 0;
 		GlobalX.GameStage = 0;
-		GlobalX.Item001 = -1;
+		GlobalX.PlayerCheckpoint = -1;
 		GlobalX.Item002 = 0;
 		GlobalX.Item003 = 0;
 		GlobalX.Item004 = 0;
-		GlobalX.Item011 = 0;
+		GlobalX.SteeredCheckpoint = 0;
 		GlobalX.Item012 = 0;
 		GlobalX.Item013 = 0;
 		if (GlobalX.AreaNumber.Equals(1))

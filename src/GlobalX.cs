@@ -51,11 +51,11 @@ public class GlobalX : MonoBehaviour
     public static Boolean StartGame = false;
     public static Boolean LoopWordAudio = false;
 
-    public static long Item001 = 0; //ScoreList1
+    public static long PlayerCheckpoint = 0;
     public static long Item002 = 0; //ScoreList2
     public static long Item003 = 0; //ScoreList3
     public static long Item004 = 0; //ScoreList4
-    public static long Item011 = 0; //FileList1
+    public static long SteeredCheckpoint = 0;
     public static long Item012 = 0; //FileList2
     public static long Item013 = 0; //FileList3
     public static long Item014 = 0; //FileList4

@@ -19,20 +19,20 @@ public class ScootWayNavigator : MonoBehaviour
         if (GlobalX.StartGame.Equals(true))
         {
             agent.speed = 30;
-            // A negative Item001 skips steering; any other value indexes target and must be below
-            // its length.
-            if (GlobalX.Item001 > -1) {
-                agent.SetDestination(target[GlobalX.Item001].position);
+            // A negative PlayerCheckpoint skips steering; any other value indexes target and must
+            // be below its length.
+            if (GlobalX.PlayerCheckpoint > -1) {
+                agent.SetDestination(target[GlobalX.PlayerCheckpoint].position);
             }
         } else
         {
-            if (GlobalX.Item001 > -1)
+            if (GlobalX.PlayerCheckpoint > -1)
             {
-                agent.SetDestination(target[GlobalX.Item001].position);
+                agent.SetDestination(target[GlobalX.PlayerCheckpoint].position);
             }
             agent.speed = 0;
         }
         // Copied every frame, even while the game is not running.
-        GlobalX.Item011 = GlobalX.Item001;
+        GlobalX.SteeredCheckpoint = GlobalX.PlayerCheckpoint;
     }
 }

@@ -28,7 +28,7 @@ namespace Game.Tests
             Answer(true);
             Answer(false);
             engine.Frame();
-            Assert.Equal((1L, 1L, 3L), (GlobalX.GameCorrect, GlobalX.GameIncorrect, GlobalX.Item001));
+            Assert.Equal((1L, 1L, 3L), (GlobalX.GameCorrect, GlobalX.GameIncorrect, GlobalX.PlayerCheckpoint));
             Assert.Equal(engine.Script<ScootWayNavigator>().target[3].position.x, racer.destination.x);
             RunUntil(() => GlobalX.GameStage == 10);
             Assert.Equal(3f, Field<Slider>("S04Slider").value);
