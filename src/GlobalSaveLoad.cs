@@ -16,12 +16,12 @@ public class GlobalSaveLoad : MonoBehaviour
      PLAYERPREFS.GETINT INTS
      
      */
-    string MyStarCoins;
     /// <summary>
     /// These string fields only hold the raw PlayerPrefs text while it is parsed in MLoad. Each
     /// needs an empty-string branch there, because GetString returns an empty string for a key that
     /// was never written.
     /// </summary>
+    string MyStarCoins;
     string MyGoldStars;
     string MySilverStars;
     string MyBronzeStars;
